@@ -4,7 +4,6 @@ using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 using Volo.Abp.Authorization;
 using Melteria.Ris.Enums;
-using Melteria.Ris.Payments;
 using Melteria.Ris.Shared;
 
 namespace Melteria.Ris.OrderService;

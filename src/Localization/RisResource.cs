@@ -1,0 +1,5 @@
+namespace Melteria.Ris.Localization;
+
+public class RisResource
+{
+}

@@ -1,0 +1,5 @@
+namespace Melteria.Ris.Reservation;
+
+public class ReservationDto
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Melteria.Ris;
+
+public class RisDomainSharedModule : AbpModule
+{
+}
