@@ -3,6 +3,7 @@
 using Melteria.Ris;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Localization;
+using Dignite.Abp.Notifications;
 using Volo.Abp;
 using Volo.Abp.Authorization.Permissions;
 
@@ -34,6 +35,18 @@ foreach (var group in permissions.Groups)
     {
         PrintPermission(permission, "  ");
     }
+}
+
+var notifications = new NotificationDefinitionContext();
+foreach (var provider in application.ServiceProvider.GetServices<INotificationDefinitionProvider>())
+{
+    provider.Define(notifications);
+}
+
+foreach (var notification in notifications.Definitions)
+{
+    Console.WriteLine($"Notification {notification.Name}: {notification.DisplayName.Localize(localizerFactory)}");
+    Console.WriteLine($"  {string.Join(", ", notification.Properties.Keys)}");
 }
 
 await application.ShutdownAsync();

@@ -7,6 +7,16 @@ namespace Melteria.Ris.Notifications;
 
 public class InventoryNotificationDefinitionProvider : INotificationDefinitionProvider, ITransientDependency
 {
+    public void Define(INotificationDefinitionContext context)
+    {
+        var lowStock = new NotificationDefinition(InventoryNotifications.LowStock, displayName: L("Notification:LowStock"));
+        AddAlertPlaceholders(lowStock);
+        var lotExpiring = new NotificationDefinition(InventoryNotifications.LotExpiring, displayName: L("Notification:LotExpiring"));
+        AddAlertPlaceholders(lotExpiring);
+
+        context.Add(lowStock, lotExpiring);
+    }
+
     /// <summary>
     /// Keys follow the "Placeholder:Name" form; the values are only descriptions for template
     /// authors, not the text that gets substituted.

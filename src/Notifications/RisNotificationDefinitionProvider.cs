@@ -7,6 +7,28 @@ namespace Melteria.Ris.Notifications
 {
     public class RisNotificationDefinitionProvider : INotificationDefinitionProvider, ITransientDependency
     {
+        public void Define(INotificationDefinitionContext context)
+        {
+            var reservationInfo = new NotificationDefinition(RisNotifications.ReservationInfo, displayName: L("Notification:ReservationInfo"));
+            AddReservationPlaceholders(reservationInfo);
+            var servicePreparation = new NotificationDefinition(RisNotifications.ServicePreparation, displayName: L("Notification:ServicePreparation"));
+            AddReservationPlaceholders(servicePreparation);
+            var paymentInfo = new NotificationDefinition(RisNotifications.PaymentInfo, displayName: L("Notification:PaymentInfo"));
+            AddPaymentPlaceholders(paymentInfo);
+            var servicePrepLocationHours = new NotificationDefinition(RisNotifications.ServicePrepLocationHours, displayName: L("Notification:ServicePrepLocationHours"));
+            AddServicePrepLocationHoursPlaceholders(servicePrepLocationHours);
+            var modalityPatientLimitWarning = new NotificationDefinition(RisNotifications.ModalityPatientLimitWarning, displayName: L("Notification:ModalityPatientLimitWarning"));
+            AddModalityPatientLimitWarningPlaceholders(modalityPatientLimitWarning);
+            var approvalApproved = new NotificationDefinition(RisNotifications.ApprovalApproved, displayName: L("Notification:ApprovalApproved"));
+            AddApprovalPlaceholders(approvalApproved);
+            var approvalRejected = new NotificationDefinition(RisNotifications.ApprovalRejected, displayName: L("Notification:ApprovalRejected"));
+            AddApprovalPlaceholders(approvalRejected);
+            var approvalSuspended = new NotificationDefinition(RisNotifications.ApprovalSuspended, displayName: L("Notification:ApprovalSuspended"));
+            AddApprovalPlaceholders(approvalSuspended);
+
+            context.Add(reservationInfo, servicePreparation, paymentInfo, servicePrepLocationHours, modalityPatientLimitWarning, approvalApproved, approvalRejected, approvalSuspended);
+        }
+
         /// <summary>
         /// Reason carries either a rejection or a suspension comment, so one template set can serve
         /// both outcomes.
