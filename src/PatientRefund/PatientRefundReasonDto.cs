@@ -13,6 +13,14 @@ public sealed class PatientRefundReasonDto
     public Melteria.Ris.Money.Money Amount { get; set; }
 
     /// <summary>
+    /// Lets a JSON serializer build the DTO and set Amount as it was sent; the constructor below
+    /// takes a decimal where the property holds Money, so it cannot bind them.
+    /// </summary>
+    public PatientRefundReasonDto()
+    {
+    }
+
+    /// <summary>
     /// Takes a raw decimal so callers only supply the figure and the currency is fixed here.
     /// </summary>
     public PatientRefundReasonDto(Guid id, Guid patientId, string patientName, Guid reasonId, string reason, string comment, decimal amount)
